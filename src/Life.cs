@@ -21,11 +21,9 @@ public class Life : MonoBehaviour {
      //Life.addPointsの引数　加算
     public static void addPoints(int point)
     {
-        // Checked only before adding, so a large point can overshoot: max 3, life 2, point 2 gives
-        // 4.
         if (Life.currentlife < Life.max)
         {
-            Life.currentlife = Life.currentlife + point;
+            Life.currentlife = System.Math.Min(Life.currentlife + point, Life.max);
         }
     }
 
