@@ -20,7 +20,7 @@ public class CreatePlayer : MonoBehaviour {
 
 
 		if(isok){
-			Instantiate(converterobjects, transform.position, Quaternion.Euler(new Vector3(0, 0, 0)));
+			Instantiate(converterobjects, transform.position, Quaternion.identity);
 			// Cleared so each raise spawns only one copy.
 			isok = false;
 		}//if()

@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace UnityEngine {
 public record struct Vector3(float x, float y, float z);
-public struct Quaternion { public static Quaternion Euler(Vector3 angles) => new(); }
+public struct Quaternion { public static Quaternion identity; }
 public class Transform { public Vector3 position; }
 public class GUIText { public string text; }
 public class GameObject { }
