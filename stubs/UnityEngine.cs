@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 
 namespace UnityEngine {
-public record struct Vector3(float x, float y, float z);
+public struct Vector3 { }
 public struct Quaternion { public static Quaternion identity; }
 public class Transform { public Vector3 position; }
 public class GUIText { public string text; }
